@@ -3,7 +3,9 @@ using System;
 using System.Reflection;
 using UnityEngine;
 
+var cake = new CakeInit();
 var model = new ModelShow();
+Call(cake, "Start");
 Call(model, "Start");
 string line;
 while ((line = Console.ReadLine()) != null)
@@ -16,6 +18,7 @@ while ((line = Console.ReadLine()) != null)
     Call(model, "Update");
     Console.WriteLine($"rotation {model.transform.localEulerAngles} scale {model.transform.localScale}");
 }
+Call(cake, "OnApplicationPause", true);
 
 // Unity calls these by name, though they are private
 static void Call(object behaviour, string method, params object[] args) =>
