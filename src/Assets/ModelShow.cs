@@ -50,6 +50,7 @@ public class ModelShow : MonoBehaviour
 
         var scaleWheel = Input.GetAxis("Mouse ScrollWheel") * ScaleSensitivity;
 
-        transform.localScale += new Vector3(scaleWheel, scaleWheel, scaleWheel);
+        if (transform.localScale.x + scaleWheel > 0.1f)
+            transform.localScale += new Vector3(scaleWheel, scaleWheel, scaleWheel);
     }
 }
