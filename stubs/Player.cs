@@ -1,4 +1,4 @@
-// Stand-in for the Unity player, the start: runs one frame a line of input, "mouse0 mouseX mouseY wheel".
+// Stand-in for the Unity player: runs a frame per line of input, "mouse0 mouseX mouseY wheel".
 using System;
 using System.Reflection;
 using UnityEngine;
